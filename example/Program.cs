@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using BE;
 
 BEPlanDeCuentas plan = new BEPlanDeCuentas();
@@ -24,6 +26,15 @@ asiento.BEMonedas.Nombre = "Soles";
 asiento.BEPlanDeCuentas = plan;
 BEAsientosContablesDetalle detalle = asiento.BEAsientosContablesDetalle;
 Console.WriteLine($"Asiento {asiento.AsientoContableID} \"{asiento.Glosa}\" debe {asiento.DebeSoles}, subdiario {asiento.BESubDiarios.NombreSubDiario}, auditoria {asiento.BEAuditores.Movimiento}, moneda {asiento.BEMonedas.Nombre}, cuenta {asiento.BEPlanDeCuentas.CodigoPlanCuenta}, detalle {detalle.GetType().Name}");
+
+BinaryFormatter formatter = new BinaryFormatter();
+using (MemoryStream stream = new MemoryStream())
+{
+    formatter.Serialize(stream, asiento);
+    stream.Position = 0;
+    BEAsientosContables copia = (BEAsientosContables)formatter.Deserialize(stream);
+    Console.WriteLine($"Copia binaria: asiento {copia.AsientoContableID} \"{copia.Glosa}\", cuenta {copia.BEPlanDeCuentas.CodigoPlanCuenta}, area {copia.BEPlanDeCuentas.BEAreas.NombreArea}");
+}
 
 BEAsientosDetalleUnidadNegocio split = new BEAsientosDetalleUnidadNegocio(7, 3, "Alojamiento", 0.25m, 100.50m, 30.10m, 125m);
 Console.WriteLine($"Reparto: area {split.BEAreas.AreaId}, unidad {split.UnidadNegocioID} {split.BEUnidadesDeNegocio.NombreUnidadNegocio}, participacion {split.BEUnidadesDeNegocio_Areas.Participacion}, soles {split.ImporteSoles}, dolares {split.ImporteDolares}, importe {split.Importe}");

@@ -74,6 +74,7 @@ namespace BE
     /// Each row ties one business unit to one area, with a share, an establishment and a hotel
     /// value.
     /// </summary>
+    [System.Serializable]
     public class BEUnidadesDeNegocio_Areas
     {
         private int _ID;
