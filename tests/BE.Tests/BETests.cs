@@ -6,6 +6,17 @@ namespace BE.Tests
 {
     public class BETests
     {
+        internal static void VerificarReparto(BEAsientosDetalleUnidadNegocio split)
+        {
+            Assert.Equal(7, split.BEAreas.AreaId);
+            Assert.Equal(3, split.UnidadNegocioID);
+            Assert.Equal("Alojamiento", split.BEUnidadesDeNegocio.NombreUnidadNegocio);
+            Assert.Equal(0.25m, split.BEUnidadesDeNegocio_Areas.Participacion);
+            Assert.Equal(100.50m, split.ImporteSoles);
+            Assert.Equal(30.10m, split.ImporteDolares);
+            Assert.Equal(125m, split.Importe);
+        }
+
         [Fact]
         public void PlanDeCuentas_KeepsItsRelatedRecords()
         {
@@ -56,13 +67,7 @@ namespace BE.Tests
             BEAsientosDetalleUnidadNegocio split =
                 new BEAsientosDetalleUnidadNegocio(7, 3, "Alojamiento", 0.25m, 100.50m, 30.10m, 125m);
 
-            Assert.Equal(7, split.BEAreas.AreaId);
-            Assert.Equal(3, split.UnidadNegocioID);
-            Assert.Equal("Alojamiento", split.BEUnidadesDeNegocio.NombreUnidadNegocio);
-            Assert.Equal(0.25m, split.BEUnidadesDeNegocio_Areas.Participacion);
-            Assert.Equal(100.50m, split.ImporteSoles);
-            Assert.Equal(30.10m, split.ImporteDolares);
-            Assert.Equal(125m, split.Importe);
+            VerificarReparto(split);
             Assert.Equal(0, split.BEUnidadesDeNegocio.UnidadNegocioID);
             Assert.Equal(0, split.BEUnidadesDeNegocio_Areas.AreaID);
         }

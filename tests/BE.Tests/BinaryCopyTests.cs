@@ -52,13 +52,7 @@ namespace BE.Tests
             BEAsientosDetalleUnidadNegocio split =
                 Copiar(new BEAsientosDetalleUnidadNegocio(7, 3, "Alojamiento", 0.25m, 100.50m, 30.10m, 125m));
 
-            Assert.Equal(7, split.BEAreas.AreaId);
-            Assert.Equal(3, split.UnidadNegocioID);
-            Assert.Equal("Alojamiento", split.BEUnidadesDeNegocio.NombreUnidadNegocio);
-            Assert.Equal(0.25m, split.BEUnidadesDeNegocio_Areas.Participacion);
-            Assert.Equal(100.50m, split.ImporteSoles);
-            Assert.Equal(30.10m, split.ImporteDolares);
-            Assert.Equal(125m, split.Importe);
+            BETests.VerificarReparto(split);
         }
 
         [Fact]
