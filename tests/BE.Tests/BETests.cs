@@ -1,4 +1,3 @@
-using System;
 using BE;
 using Xunit;
 
