@@ -1,7 +1,7 @@
 namespace BE
 {
     /// <summary>
-    /// One trial-balance row per account. It is not marked Serializable, unlike the other data
+    /// One trial-balance row per account. It is not marked Serializable, unlike most of the data
     /// objects here, so it cannot go through binary serialization.
     /// </summary>
     public class BEBalanceComprobacion

@@ -33,8 +33,8 @@ namespace BE
 
         public decimal importeDolares { get => _importeDolares; set => _importeDolares = value; }
         /// <summary>
-        /// This string ID and the int UnidadNegocioID use separate fields and differ only in the
-        /// case of the first letter; setting one never changes the other.
+        /// This string ID and the int UnidadNegocioID use separate fields, and their names differ
+        /// in the case of the first letter and in "De"; setting one never changes the other.
         /// </summary>
         public string unidadDeNegocioID { get => _unidadDeNegocioIDTexto; set => _unidadDeNegocioIDTexto = value; }
         public int UnidadNegocioID
